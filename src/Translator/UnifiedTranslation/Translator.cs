@@ -504,10 +504,11 @@ namespace UnifiedTranslation
         {
             List<string> keys = new List<string>();
             
-            foreach (PropertyInfo prop in resourceType.GetProperties(BindingFlags.Static | BindingFlags.Public))
+            foreach (PropertyInfo prop in resourceType.GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
             {
                 if (prop.PropertyType == typeof(string))
                 {
+                    keys.Add(prop.Name);
                 }
             }
 
@@ -629,7 +630,10 @@ namespace UnifiedTranslation
                                 {
                                     string translation = Translate(reader.Value, false, alias, session);
                                     string originalLine = content.Substring(i);
-                                    string newLine = originalLine.Replace(reader.Value, translation);
+                                    string newLine = originalLine;
+                                    int valueIndex = originalLine.IndexOf(reader.Value);
+                                    if (valueIndex >= 0)
+                                        newLine = originalLine.Remove(valueIndex, reader.Value.Length).Insert(valueIndex, translation);
                                     content = content.Replace(originalLine, newLine);
                                 }
                             }
@@ -794,7 +798,7 @@ namespace UnifiedTranslation
                     }
                     if (key.Contains("inAGT"))
                     {
-                        altKey = key.Replace("inAGT", "in" + AGT_LabelUsed);
+                        altKey = altKey.Replace("inAGT", "in" + AGT_LabelUsed);
                     }
                     translation = FinalTranslation(TranslateResponse_(FixShort(altKey, shortVersion), session), altKey, null, session);
                 }
@@ -1499,7 +1503,7 @@ namespace UnifiedTranslation
                 culture = CultureInfo.InvariantCulture;
             foreach (var resource in resources)
             {
-                ResourceSet setOfStrings = resource.Manager.GetResourceSet(culture, false, false);
+                ResourceSet setOfStrings = resource.Manager.GetResourceSet(culture, true, false);
                 if (setOfStrings != null)
                 {                    
                     IDictionaryEnumerator enumerator = setOfStrings.GetEnumerator();
