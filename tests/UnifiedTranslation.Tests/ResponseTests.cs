@@ -51,6 +51,8 @@ namespace UnifiedTranslation.Tests
                 Assert.Equal("Chest rise (SimNewB)", Translator.TranslateResponse("Zalrevel.Response.Respiration.ChestRise"));
                 Assert.Equal("inSEV", Translator.TranslateResponse("Zalrevel.Response.AGT.inAGT_Percent"));
                 Assert.Equal("in/et SEV", Translator.TranslateResponse("Zalrevel.Response.AGT.inAGTetAGT_Percent"));
+                Translator.AGT_LabelUsed = "XYZ";
+                Assert.Equal("inAGT", Translator.TranslateResponse("Zalrevel.Response.AGT.inAGT_Percent"));
             }
             finally
             {

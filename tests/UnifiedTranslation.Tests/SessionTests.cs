@@ -27,6 +27,8 @@ namespace UnifiedTranslation.Tests
             Assert.Equal("en-us", Translator.SetWantedCultureFromString(session, "us"));
             Assert.Equal("en-US", session.LookupLanguage.Name);
             Assert.Equal("zh-CN", Translator.SetWantedCultureFromString(session, "zh"));
+            Assert.Equal("en", Translator.SetWantedCultureFromString(session, "x!y"));
+            Assert.Equal("en", session.LookupLanguage.Name);
         }
 
         [Fact]

@@ -593,6 +593,7 @@ namespace UnifiedTranslation
             }
             catch (Exception)
             {
+                languageToUse = "en";
                 if (scenarioTranslations != null)
                     scenarioTranslations.LookupLanguage = new CultureInfo(languageToUse);
             }
@@ -801,6 +802,8 @@ namespace UnifiedTranslation
                         altKey = altKey.Replace("inAGT", "in" + AGT_LabelUsed);
                     }
                     translation = FinalTranslation(TranslateResponse_(FixShort(altKey, shortVersion), session), altKey, null, session);
+                    if (translation == altKey)
+                        translation = "";
                 }
             }
 
