@@ -991,15 +991,12 @@ namespace UnifiedTranslation
         public static String TranslateFormattedDrugRouteWithValue(String routeId, String concentration, String dividend, String divisor, bool shortVersion = false, SessionTranslationData session = null)
         {
             string route = TranslateDrugRoute(routeId, shortVersion, session);
-            string concen = concentration; //Actually fine to not be translated from ids.
-            string div = dividend;
-            string divition = divisor;
 
             Dictionary<string, string> arguments = new Dictionary<String, String>();
             arguments["route"] = route;
-            arguments["concentration"] = concen;
-            arguments["divident"] = div;
-            arguments["divisor"] = divition;
+            arguments["concentration"] = concentration; //Actually fine to not be translated from ids.
+            arguments["divident"] = dividend;
+            arguments["divisor"] = divisor;
 
             return FormatWithArgs(TranslateDrug("FORMAT_ROUTE_DATA", shortVersion, null, session), arguments);
         }
@@ -1007,12 +1004,11 @@ namespace UnifiedTranslation
         public static String TranslateFormattedDrugRouteWithFixedDose(String routeId, String dose, String dividend, bool shortVersion = false, SessionTranslationData session = null)
         {
             string route = TranslateDrugRoute(routeId, shortVersion, session);
-            string dos = dose; //Actually fine to not be translated from ids.
             string div = TranslateDrug(dividend, shortVersion, null, session);
 
             Dictionary<string, string> arguments = new Dictionary<String, String>();
             arguments["route"] = route;
-            arguments["dose"] = dos;
+            arguments["dose"] = dose; //Actually fine to not be translated from ids.
             arguments["divident"] = div;
 
             return FormatWithArgs(TranslateDrug("FORMAT_FIXED_DOSE_ROUTE_DATA", shortVersion, null, session), arguments);
@@ -1032,13 +1028,12 @@ namespace UnifiedTranslation
 
             string route = TranslateDrugRoute(routeId, shortVersion, session);
             string dos = Translate(dose);
-            string concen = concentration; //Actually fine to not be translated from ids.
             string drug = TranslateDrug(drugId, shortVersion, alias, session);
 
             Dictionary<string, string> arguments = new Dictionary<String, String>();
             arguments["route"] = route;
             arguments["dose"] = dos;
-            arguments["concentration"] = concen;
+            arguments["concentration"] = concentration; //Actually fine to not be translated from ids.
             arguments["drug"] = drug;
             if (capTotal < 60)
             {
@@ -1206,10 +1201,6 @@ namespace UnifiedTranslation
         // returns null if the src were not found in the resource file.
         private static String Translate_(String key, String alias = null, SessionTranslationData session = null)
         {
-            CultureInfo wantedCulture = CultureInfo.InvariantCulture;
-            if (session != null)
-                wantedCulture = session.LookupLanguage; // The language in which to do the lookup
-
             List<ZalrevelResourceManager> resources = new List<ZalrevelResourceManager>();
             resources.AddRange(eventResources);
             resources.AddRange(specialEventResources);  
