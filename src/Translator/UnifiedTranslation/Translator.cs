@@ -1166,8 +1166,8 @@ namespace UnifiedTranslation
             {
                 key = key.Substring(1);
             }
-            String introKey = "GenLearnObj_" + key;
-            String ret = FinalTranslation(TranslateAliasedString_(patientResources, FixShort(introKey, shortVersion), null, session), null, null, session);
+            String objectivesKey = "GenLearnObj_" + key;
+            String ret = FinalTranslation(TranslateAliasedString_(patientResources, FixShort(objectivesKey, shortVersion), null, session), null, null, session);
             if (ret != null)
             {
                 ret = ret.Replace("\\n", Environment.NewLine).Replace("\\t", "\t");
@@ -1181,8 +1181,8 @@ namespace UnifiedTranslation
             {
                 key = key.Substring(1);
             }
-            String introKey = "SpeLearnObj_" + key;
-            String ret = FinalTranslation(TranslateAliasedString_(patientResources, FixShort(introKey, shortVersion), null, session), null, null, session);
+            String objectivesKey = "SpeLearnObj_" + key;
+            String ret = FinalTranslation(TranslateAliasedString_(patientResources, FixShort(objectivesKey, shortVersion), null, session), null, null, session);
             if (ret != null)
             {
                 ret = ret.Replace("\\n", Environment.NewLine).Replace("\\t", "\t");
@@ -1314,7 +1314,7 @@ namespace UnifiedTranslation
                     translationData = null;
                     if (translation != null)
                         return translation;
-                    translation = TranslateAliasedStringWithCulture_(resource, "Zalrevel.Event." + key, eventStandard, translationData, Thread.CurrentThread.CurrentUICulture);
+                    translation = TranslateAliasedStringWithCulture_(resource, ZalrevelEvent + key, eventStandard, translationData, Thread.CurrentThread.CurrentUICulture);
                     if (translation != null)
                         return translation;
                 }
