@@ -23,6 +23,7 @@ namespace UnifiedTranslation.Tests
             Assert.Equal("<Scenario><Name>Weak</Name><Id>PulseEnum_WEAK</Id></Scenario>", Translator.TranslateXml("<Scenario><Name>PulseEnum_WEAK</Name><Id>PulseEnum_WEAK</Id></Scenario>", null, null, tags));
             Assert.Equal("<AA:Name xmlns:AA=\"urn:a\">Weak</AA:Name>", Translator.TranslateXml("<AA:Name xmlns:AA=\"urn:a\">PulseEnum_WEAK</AA:Name>", null, null, tags));
             Assert.Equal("<Event Alias=\"Shown\">Shown</Event>", Translator.TranslateXml("<Event Alias=\"Shown\">Zalrevel.Event.Unknown</Event>", null, null, tags));
+            Assert.Equal("<Event Alias=\"A &amp; B\">A &amp; B</Event>", Translator.TranslateXml("<Event Alias=\"A &amp; B\">Zalrevel.Event.Unknown</Event>", null, null, tags));
         }
 
         [Fact]

@@ -629,7 +629,7 @@ namespace UnifiedTranslation
                             {
                                 if (tags == null || tags.Contains(currentTag))
                                 {
-                                    string translation = Translate(reader.Value, false, alias, session);
+                                    string translation = Translate(reader.Value, false, alias, session).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
                                     string originalLine = content.Substring(i);
                                     string newLine = originalLine;
                                     int valueIndex = originalLine.IndexOf(reader.Value);
